@@ -23,6 +23,11 @@ public void ScanKeyStart0173( )
          /* Using cursor BC000141 */
          pr_default.execute(39, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
          RcdFound73 = 0;
+         ScanKeyLoad0173( ) ;
+      }
+
+      protected void ScanKeyLoad0173( )
+      {
          if ( (pr_default.getStatus(39) != 101) )
          {
             RcdFound73 = 1;
@@ -249,6 +254,11 @@ public void ScanKeyStart0173( )
          pr_default.readNext(39);
          RcdFound73 = 0;
          ScanKeyLoad0173( ) ;
+      }
+
+      protected void ScanKeyEnd0173( )
+      {
+         pr_default.close(39);
       }
 }
 }
